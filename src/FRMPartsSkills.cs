@@ -45,7 +45,7 @@ namespace GE2RBSkillSimulator
             // 複合スキル条件を取得
             ReturnValue = int.Parse(lbCompositeSkills.SelectedValue.ToString());
 
-            Dispose();
+            Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -53,7 +53,7 @@ namespace GE2RBSkillSimulator
             // 戻り値
             ReturnValue = 0;
 
-            Dispose();
+            Close();
         }
 
         private void lbCompositeSkills_SelectedIndexChanged(object sender, EventArgs e)
@@ -107,9 +107,11 @@ namespace GE2RBSkillSimulator
             bsParts.DataSource = conn.GetPartsBySkillId(skillID);
 
             // Clearing the list and the grid keeps the skill grid from showing a part the user has
-            // not picked for this skill.
+            // not picked for this skill. Filling the list may have picked and enabled its first
+            // part, so OK is disabled again.
             lbCompositeSkills.ClearSelected();
             bsAllSkills.DataSource = new DSGE2RB.AllSkillsDataTable();
+            btnOk.Enabled = false;
         }
 
         /// <summary>
@@ -145,8 +147,8 @@ namespace GE2RBSkillSimulator
             var skillType = int.Parse(dgvSkills[skillTypeDataGridViewTextBoxColumn.Index, e.RowIndex].Value.ToString());
             var effectLevel = int.Parse(dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Value.ToString());
 
-            // Type 0: red for any positive level, blue for any negative one. Type 1: red only at
-            // exactly 10, blue only at exactly -10.
+            // Type 0: red for any positive level, blue for any negative one. Type 1: red from 10
+            // up, blue from -10 down.
             switch (skillType)
             {
                 case 0:
@@ -166,12 +168,12 @@ namespace GE2RBSkillSimulator
 
                 case 1:
 
-                    if (effectLevel == 10)
+                    if (effectLevel >= 10)
                     {
                         dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.ForeColor = Color.Red;
                         dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.ForeColor = Color.Red;
                     }
-                    else if (effectLevel == -10)
+                    else if (effectLevel <= -10)
                     {
                         dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.ForeColor = Color.Blue;
                         dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.ForeColor = Color.Blue;
