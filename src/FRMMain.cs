@@ -1017,7 +1017,7 @@ namespace GE2RBSkillSimulator
         private void miScreenShot_Click(object sender, EventArgs e)
         {
             // The default file name is built from the current time.
-            sfdss.FileName = string.Format("ScreenShot_{0}", DateTime.Now.ToString("yyyyMMddhhmmss"));
+            sfdss.FileName = string.Format("ScreenShot_{0}", DateTime.Now.ToString("yyyyMMddHHmmss"));
             if (sfdss.ShowDialog() == DialogResult.Cancel)
             {
                 return;
