@@ -120,14 +120,18 @@ namespace GE2RBSkillSimulator.Tests
             return titles;
         }
 
-        /// <summary>Answers the next file dialog with this path.</summary>
-        public static void SaveAs(string path)
+        /// <summary>Answers the next file dialog with this path; the list gets the name it proposed.</summary>
+        public static List<string> SaveAs(string path)
         {
+            var proposed = new List<string>();
             OnShown(f => f.GetType().Name == "DialogForm", f =>
             {
-                f.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                var name = f.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox));
+                proposed.Add(name.Text);
+                name.Text = path;
                 f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
             });
+            return proposed;
         }
     }
 }
