@@ -35,7 +35,6 @@ namespace GE2RBSkillSimulator
             this.bsCompositeSkills = new System.Windows.Forms.BindingSource(this.components);
             this.dsGE2RB = new GE2RBSkillSimulator.DSGE2RB();
             this.dgvSkills = new System.Windows.Forms.DataGridView();
-            this.skillIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.skillNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.skillTypeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.effectLevelDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -95,7 +94,6 @@ namespace GE2RBSkillSimulator
             this.dgvSkills.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvSkills.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSkills.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.skillIDDataGridViewTextBoxColumn,
             this.skillNameDataGridViewTextBoxColumn,
             this.skillTypeDataGridViewTextBoxColumn,
             this.effectLevelDataGridViewTextBoxColumn});
@@ -111,14 +109,6 @@ namespace GE2RBSkillSimulator
             this.dgvSkills.TabIndex = 9;
             this.dgvSkills.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvSkills_CellFormatting);
             this.dgvSkills.SelectionChanged += new System.EventHandler(this.dgvSkills_SelectionChanged);
-            // 
-            // skillIDDataGridViewTextBoxColumn
-            // 
-            this.skillIDDataGridViewTextBoxColumn.DataPropertyName = "SkillID";
-            this.skillIDDataGridViewTextBoxColumn.HeaderText = "SkillID";
-            this.skillIDDataGridViewTextBoxColumn.Name = "skillIDDataGridViewTextBoxColumn";
-            this.skillIDDataGridViewTextBoxColumn.ReadOnly = true;
-            this.skillIDDataGridViewTextBoxColumn.Visible = false;
             // 
             // skillNameDataGridViewTextBoxColumn
             // 
@@ -245,7 +235,6 @@ namespace GE2RBSkillSimulator
         private DSGE2RB dsGE2RB;
         private System.Windows.Forms.BindingSource bsCompositeSkills;
         private System.Windows.Forms.BindingSource bsAllSkills;
-        private System.Windows.Forms.DataGridViewTextBoxColumn skillIDDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn skillNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn skillTypeDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn effectLevelDataGridViewTextBoxColumn;

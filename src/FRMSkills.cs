@@ -98,6 +98,7 @@ namespace GE2RBSkillSimulator
             var skillID = int.Parse(cmbSkills.SelectedValue.ToString());
             bsCompositeSkills.DataSource = conn.GetCompositeSkillsBySkillId(skillID);
 
+            // 一覧の設定で先頭が選ばれても、候補を選ぶまで選択ボタンは押せない
             lbCompositeSkills.ClearSelected();
             bsAllSkills.DataSource = new DSGE2RB.AllSkillsDataTable();
             btnOk.Enabled = false;

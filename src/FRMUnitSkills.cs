@@ -98,6 +98,7 @@ namespace GE2RBSkillSimulator
             var skillID = int.Parse(cmbSkills.SelectedValue.ToString());
             bsUnits.DataSource = conn.GetUnitsBySkillId(skillID);
 
+            // 一覧の設定で先頭が選ばれても、候補を選ぶまで選択ボタンは押せない
             lbUnits.ClearSelected();
             bsAllSkills.DataSource = new DSGE2RB.AllSkillsDataTable();
             btnOk.Enabled = false;

@@ -92,6 +92,21 @@ namespace GE2RBSkillSimulator.Tests
         }
 
         [Fact]
+        public void SaveThatFails_ShowsTheError_AndKeepsTheBuildUnsaved()
+        {
+            var path = Path.Combine(Ui.TempPath("missing"), "build.sav");
+            using (var frm = Ui.Main())
+            {
+                Ui.Choose(frm, "cmbShield4", "剛腕");
+                var shown = Ui.Answer("OK");
+                Assert.False((bool)Ui.Call(frm, "SaveXML", path));
+                Assert.Equal(new[] { "エラー" }, shown);
+                Assert.Empty(Ui.Get<string>(frm, "openFilePath"));
+                Assert.True(IsModified(frm));
+            }
+        }
+
+        [Fact]
         public void DroppingOneSavFile_OpensIt_AndAnythingElseIsIgnored()
         {
             var sav = Ui.Sav(new InputDto { cmbBlade4 = 106 });
@@ -103,6 +118,10 @@ namespace GE2RBSkillSimulator.Tests
                     Ui.Call(frm, "FRMMain_DragDrop", frm, Drag(files));
                     Assert.Equal(0, Slot(frm, "cmbBlade4"));
                 }
+
+                var text = new DragEventArgs(new DataObject(DataFormats.Text, sav), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+                Ui.Call(frm, "FRMMain_DragEnter", frm, text);
+                Assert.Equal(DragDropEffects.None, text.Effect);
 
                 var enter = Drag(new[] { sav });
                 Ui.Call(frm, "FRMMain_DragEnter", frm, enter);

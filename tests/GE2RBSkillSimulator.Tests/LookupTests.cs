@@ -26,7 +26,7 @@ namespace GE2RBSkillSimulator.Tests
                 seen.Candidates = Ui.Items(lb);
                 lb.SelectedIndex = lb.FindStringExact(candidate);
                 seen.Grid = Ui.Rows(Ui.Get<DataGridView>(f, "dgvSkills"));
-                seen.Looks = Ui.Looks(Ui.Get<DataGridView>(f, "dgvSkills"), 1);
+                seen.Looks = Ui.Looks(Ui.Get<DataGridView>(f, "dgvSkills"), Ui.Get<DataGridViewColumn>(f, "skillNameDataGridViewTextBoxColumn").Index);
                 Ui.Get<Button>(f, button).PerformClick();
             });
             return seen;
@@ -57,8 +57,7 @@ namespace GE2RBSkillSimulator.Tests
                 Ui.Get<Button>(frm, "btnUnit").PerformClick();
 
                 Assert.Equal(new[] { "守勢ユニット", "攻勢ユニット" }, seen.Candidates);
-                Assert.Equal(5, seen.Grid.Count);
-                Assert.Contains("近接強化 4", seen.Grid);
+                Assert.Equal(new[] { "ジャミング耐性 1", "攻撃力 1", "防御力 -1", "射撃強化 -2", "近接強化 4" }, seen.Grid);
                 Assert.Equal(2, Ui.Get<ComboBox>(frm, "cmbUnit").SelectedValue);
             }
         }

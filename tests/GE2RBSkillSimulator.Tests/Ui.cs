@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -24,6 +26,8 @@ namespace GE2RBSkillSimulator.Tests
         /// <summary>FRMMain as Program creates it, shown so that Load runs.</summary>
         public static FRMMain Main(string targetFile = "")
         {
+            // The grid sorts skill names in the current culture; the tests expect the invariant one's order.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             var frm = new FRMMain(targetFile);
             frm.Show();
             Application.DoEvents();
@@ -67,7 +71,8 @@ namespace GE2RBSkillSimulator.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r =>
             {
                 var cell = r.Cells[column];
-                var value = cell.FormattedValue;
+                // Reading the value runs the grid's CellFormatting.
+                _ = cell.FormattedValue;
                 var look = cell.Style.ForeColor.IsEmpty ? "" : cell.Style.ForeColor.Name;
                 return cell.Style.Font != null && cell.Style.Font.Bold ? (look + " Bold").Trim() : look;
             }).ToList();
