@@ -114,6 +114,11 @@ namespace GE2RBSkillSimulator
         /// </summary>
         private FRMCompositeSkills frmCompositeSkills;
 
+        /// <summary>
+        /// 太字フォント
+        /// </summary>
+        private Font fontBold;
+
         #endregion
 
         #region コンストラクタ
@@ -277,7 +282,7 @@ namespace GE2RBSkillSimulator
 
             try
             {
-                using (FileStream fs = new FileStream(path, FileMode.Open))
+                using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
                 {
                     // dtoInput is replaced before the combo boxes are set. Each SelectedValue
                     // assignment raises SelectedIndexChanged, which reloads that slot's skills, so
@@ -593,12 +598,13 @@ namespace GE2RBSkillSimulator
                         }
                         else
                         {
-                            SaveXML(sfd.FileName);
+                            // A failed save keeps the form open too.
+                            e.Cancel = !SaveXML(sfd.FileName);
                         }
                     }
                     else
                     {
-                        SaveXML(openFilePath);
+                        e.Cancel = !SaveXML(openFilePath);
                     }
                 }
             }
@@ -825,7 +831,11 @@ namespace GE2RBSkillSimulator
         private void dgvSkills_SelectionChanged(object sender, EventArgs e)
         {
             // The current row is deselected every time, so the grid never shows a highlighted row.
-            dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            // An empty grid has no current cell.
+            if (dgvSkills.CurrentCell != null)
+            {
+                dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            }
         }
 
         /// <summary>
@@ -877,10 +887,10 @@ namespace GE2RBSkillSimulator
             // is not.
             if (effLev < -10 || effLev > 10)
             {
-                dgvSkills[colSkillName.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily, dgvSkills.DefaultCellStyle.Font.Size, FontStyle.Bold);
-                dgvSkills[colEffectLevel.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily, dgvSkills.DefaultCellStyle.Font.Size, FontStyle.Bold);
+                // The bold font is made once and shared by every bold cell.
+                fontBold = fontBold ?? new Font(dgvSkills.DefaultCellStyle.Font.FontFamily, dgvSkills.DefaultCellStyle.Font.Size, FontStyle.Bold);
+                dgvSkills[colSkillName.Index, e.RowIndex].Style.Font = fontBold;
+                dgvSkills[colEffectLevel.Index, e.RowIndex].Style.Font = fontBold;
             }
         }
 
@@ -904,18 +914,19 @@ namespace GE2RBSkillSimulator
                     {
                         sfd.FileName = (string.IsNullOrEmpty(openFilePath)) ? string.Empty : Path.GetFileName(openFilePath);
 
+                        // A cancelled or failed save keeps the build.
                         if (sfd.ShowDialog() == DialogResult.Cancel)
                         {
                             return;
                         }
-                        else
+                        else if (!SaveXML(sfd.FileName))
                         {
-                            SaveXML(sfd.FileName);
+                            return;
                         }
                     }
-                    else
+                    else if (!SaveXML(openFilePath))
                     {
-                        SaveXML(openFilePath);
+                        return;
                     }
                 }
             }

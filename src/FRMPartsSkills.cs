@@ -20,6 +20,11 @@ namespace GE2RBSkillSimulator
         public int ReturnValue;
 
         /// <summary>
+        /// 太字フォント
+        /// </summary>
+        private Font fontBold;
+
+        /// <summary>
         /// このフォームを表示する
         /// </summary>
         public static int ShowMiniForm()
@@ -120,7 +125,11 @@ namespace GE2RBSkillSimulator
         private void dgvSkills_SelectionChanged(object sender, EventArgs e)
         {
             // Any row the user selects is deselected at once, so the grid never shows a selection.
-            dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            // An empty grid has no current cell.
+            if (dgvSkills.CurrentCell != null)
+            {
+                dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            }
         }
 
         private void cmbSkills_Validated(object sender, EventArgs e)
@@ -186,14 +195,12 @@ namespace GE2RBSkillSimulator
             // is not.
             if ((effectLevel < -10) || (effectLevel > 10))
             {
-                dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
-                             dgvSkills.DefaultCellStyle.Font.Size,
-                             FontStyle.Bold);
-                dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
-                             dgvSkills.DefaultCellStyle.Font.Size,
-                             FontStyle.Bold);
+                // The bold font is made once and shared by every bold cell.
+                fontBold = fontBold ?? new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
+                                                dgvSkills.DefaultCellStyle.Font.Size,
+                                                FontStyle.Bold);
+                dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font = fontBold;
+                dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font = fontBold;
             }
         }
     }

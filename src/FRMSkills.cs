@@ -20,6 +20,11 @@ namespace GE2RBSkillSimulator
         public int ReturnValue;
 
         /// <summary>
+        /// 太字フォント
+        /// </summary>
+        private Font fontBold;
+
+        /// <summary>
         /// このフォームを表示する
         /// </summary>
         public static int ShowMiniForm()
@@ -109,7 +114,11 @@ namespace GE2RBSkillSimulator
         /// </summary>
         private void dgvSkills_SelectionChanged(object sender, EventArgs e)
         {
-            dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            // An empty grid has no current cell.
+            if (dgvSkills.CurrentCell != null)
+            {
+                dgvSkills.Rows[dgvSkills.CurrentCell.RowIndex].Selected = false;
+            }
         }
 
         private void cmbSkills_Validated(object sender, EventArgs e)
@@ -170,14 +179,12 @@ namespace GE2RBSkillSimulator
             // ±10を超えるレベルは太字
             if ((effectLevel < -10) || (effectLevel > 10))
             {
-                dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
-                             dgvSkills.DefaultCellStyle.Font.Size,
-                             FontStyle.Bold);
-                dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font =
-                    new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
-                             dgvSkills.DefaultCellStyle.Font.Size,
-                             FontStyle.Bold);
+                // The bold font is made once and shared by every bold cell.
+                fontBold = fontBold ?? new Font(dgvSkills.DefaultCellStyle.Font.FontFamily,
+                                                dgvSkills.DefaultCellStyle.Font.Size,
+                                                FontStyle.Bold);
+                dgvSkills[skillNameDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font = fontBold;
+                dgvSkills[effectLevelDataGridViewTextBoxColumn.Index, e.RowIndex].Style.Font = fontBold;
             }
         }
     }

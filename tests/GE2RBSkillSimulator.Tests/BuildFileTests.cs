@@ -36,10 +36,21 @@ namespace GE2RBSkillSimulator.Tests
                 Assert.Single(asked);
                 Assert.Equal(0, Slot(frm, "cmbRifle2"));
                 Assert.Equal(0, Slot(frm, "cmbParts1"));
-                Assert.Empty(Ui.Rows(Ui.Get<DataGridView>(frm, "dgvSkills")));
+                var grid = Ui.Get<DataGridView>(frm, "dgvSkills");
+                Assert.Empty(Ui.Rows(grid));
+                // Windows raises this when the grid is rebound to the empty table.
+                Ui.Call(frm, "dgvSkills_SelectionChanged", grid, EventArgs.Empty);
                 Assert.Equal(new FRMMain("").Text, frm.Text);
                 Assert.False(IsModified(frm));
                 Assert.Contains("<cmbParts1>0</cmbParts1>", File.ReadAllText(path));
+
+                // A save that fails keeps the build.
+                Ui.Choose(frm, "cmbRifle2", "万全");
+                asked = Ui.Answer("Yes", "OK");
+                Ui.SaveAs(Path.Combine(Ui.TempPath("missing"), "build.sav"));
+                Ui.Call(frm, "miNew_Click", frm, EventArgs.Empty);
+                Assert.Equal(new[] { "確認", "エラー" }, asked);
+                Assert.Equal(105, Slot(frm, "cmbRifle2"));
             }
         }
 
@@ -137,9 +148,10 @@ namespace GE2RBSkillSimulator.Tests
         }
 
         [Fact]
-        public void Closing_AsksAboutUnsavedChanges_AndCancelKeepsTheWindow()
+        public void Closing_AsksAboutUnsavedChanges_AndCancelOrAFailedSaveKeepsTheWindow()
         {
-            using (var frm = Ui.Main())
+            var path = Ui.Sav(new InputDto());
+            using (var frm = Ui.Main(path))
             {
                 Ui.Choose(frm, "cmbShield1", "抗体");
 
@@ -148,6 +160,14 @@ namespace GE2RBSkillSimulator.Tests
                 Assert.Single(asked);
                 Assert.False(frm.IsDisposed);
                 Assert.True(frm.Visible);
+
+                using (File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    asked = Ui.Answer("Yes", "OK");
+                    frm.Close();
+                }
+                Assert.Equal(new[] { "確認", "エラー" }, asked);
+                Assert.False(frm.IsDisposed);
 
                 asked = Ui.Answer("No");
                 Ui.Call(frm, "miClose_Click", frm, EventArgs.Empty);

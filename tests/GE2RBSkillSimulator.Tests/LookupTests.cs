@@ -94,7 +94,10 @@ namespace GE2RBSkillSimulator.Tests
                 Ui.Choose(dlg, "cmbSkills", "スタミナ");
                 Assert.Equal(new[] { "頑丈パーツ", "鋭利パーツ" }, Ui.Items(lb));
                 Assert.False(ok.Enabled);
-                Assert.Empty(Ui.Rows(Ui.Get<DataGridView>(dlg, "dgvSkills")));
+                var grid = Ui.Get<DataGridView>(dlg, "dgvSkills");
+                Assert.Empty(Ui.Rows(grid));
+                // Windows raises this when the grid is rebound to the empty table.
+                Ui.Call(dlg, "dgvSkills_SelectionChanged", grid, System.EventArgs.Empty);
 
                 lb.SelectedIndex = 1;
                 Assert.True(ok.Enabled);

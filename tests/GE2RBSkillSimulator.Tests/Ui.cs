@@ -113,15 +113,23 @@ namespace GE2RBSkillSimulator.Tests
             Application.Idle += idle;
         }
 
-        /// <summary>Answers the next message box with the button of this text; the list gets its title.</summary>
-        public static List<string> Answer(string button)
+        /// <summary>Answers the next message boxes, in turn, with the buttons of these texts; the list gets their titles.</summary>
+        public static List<string> Answer(params string[] buttons)
         {
             var titles = new List<string>();
-            OnShown(f => f.GetType().Name == "MessageBoxForm", f =>
+            var answered = new List<Form>();
+            Action<int> next = null;
+            next = i => OnShown(f => f.GetType().Name == "MessageBoxForm" && !answered.Contains(f), f =>
             {
+                answered.Add(f);
                 titles.Add(f.Text);
-                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                if (i + 1 < buttons.Length)
+                {
+                    next(i + 1);
+                }
+                f.Controls.OfType<Button>().First(b => b.Text == buttons[i]).PerformClick();
             });
+            next(0);
             return titles;
         }
 
