@@ -31,7 +31,7 @@ namespace GE2RBSkillSimulator
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.lbCompositeSkills = new System.Windows.Forms.ListBox();
+            this.lbParts = new System.Windows.Forms.ListBox();
             this.bsParts = new System.Windows.Forms.BindingSource(this.components);
             this.dsGE2RB = new GE2RBSkillSimulator.DSGE2RB();
             this.dgvSkills = new System.Windows.Forms.DataGridView();
@@ -52,19 +52,19 @@ namespace GE2RBSkillSimulator
             ((System.ComponentModel.ISupportInitialize)(this.bsSkills)).BeginInit();
             this.SuspendLayout();
             // 
-            // lbCompositeSkills
+            // lbParts
             // 
-            this.lbCompositeSkills.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lbCompositeSkills.DataSource = this.bsParts;
-            this.lbCompositeSkills.DisplayMember = "Name";
-            this.lbCompositeSkills.FormattingEnabled = true;
-            this.lbCompositeSkills.ItemHeight = 12;
-            this.lbCompositeSkills.Location = new System.Drawing.Point(11, 34);
-            this.lbCompositeSkills.Name = "lbCompositeSkills";
-            this.lbCompositeSkills.Size = new System.Drawing.Size(200, 148);
-            this.lbCompositeSkills.TabIndex = 2;
-            this.lbCompositeSkills.ValueMember = "ID";
-            this.lbCompositeSkills.SelectedIndexChanged += new System.EventHandler(this.lbCompositeSkills_SelectedIndexChanged);
+            this.lbParts.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lbParts.DataSource = this.bsParts;
+            this.lbParts.DisplayMember = "Name";
+            this.lbParts.FormattingEnabled = true;
+            this.lbParts.ItemHeight = 12;
+            this.lbParts.Location = new System.Drawing.Point(11, 34);
+            this.lbParts.Name = "lbParts";
+            this.lbParts.Size = new System.Drawing.Size(200, 148);
+            this.lbParts.TabIndex = 2;
+            this.lbParts.ValueMember = "ID";
+            this.lbParts.SelectedIndexChanged += new System.EventHandler(this.lbParts_SelectedIndexChanged);
             // 
             // bsParts
             // 
@@ -208,7 +208,7 @@ namespace GE2RBSkillSimulator
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(430, 218);
-            this.Controls.Add(this.lbCompositeSkills);
+            this.Controls.Add(this.lbParts);
             this.Controls.Add(this.dgvSkills);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.cmbSkills);
@@ -235,7 +235,7 @@ namespace GE2RBSkillSimulator
 
         #endregion
 
-        private System.Windows.Forms.ListBox lbCompositeSkills;
+        private System.Windows.Forms.ListBox lbParts;
         private System.Windows.Forms.DataGridView dgvSkills;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cmbSkills;

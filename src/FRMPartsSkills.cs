@@ -47,8 +47,8 @@ namespace GE2RBSkillSimulator
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // 複合スキル条件を取得
-            ReturnValue = int.Parse(lbCompositeSkills.SelectedValue.ToString());
+            // パーツ条件を取得
+            ReturnValue = int.Parse(lbParts.SelectedValue.ToString());
 
             Close();
         }
@@ -61,9 +61,9 @@ namespace GE2RBSkillSimulator
             Close();
         }
 
-        private void lbCompositeSkills_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbParts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (lbCompositeSkills.SelectedIndex < 0)
+            if (lbParts.SelectedIndex < 0)
             {
                 btnOk.Enabled = false;
 
@@ -73,7 +73,7 @@ namespace GE2RBSkillSimulator
             btnOk.Enabled = true;
             // ValueMember is "ID", so SelectedValue is the part's ID; it is parsed back from its
             // string form.
-            int partsID = int.Parse(lbCompositeSkills.SelectedValue.ToString());
+            int partsID = int.Parse(lbParts.SelectedValue.ToString());
             // Detail Skills
             List<SkillsDto> skillList = conn.GetSkillsByPartsID(partsID);
             // The grid gets a fresh table on every pick, so skills of the previously chosen part
@@ -114,7 +114,7 @@ namespace GE2RBSkillSimulator
             // Clearing the list and the grid keeps the skill grid from showing a part the user has
             // not picked for this skill. Filling the list may have picked and enabled its first
             // part, so OK is disabled again.
-            lbCompositeSkills.ClearSelected();
+            lbParts.ClearSelected();
             bsAllSkills.DataSource = new DSGE2RB.AllSkillsDataTable();
             btnOk.Enabled = false;
         }

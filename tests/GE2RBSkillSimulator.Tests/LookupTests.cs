@@ -67,7 +67,7 @@ namespace GE2RBSkillSimulator.Tests
         {
             using (var frm = Ui.Main())
             {
-                var seen = Drive<FRMPartsSkills>("lbCompositeSkills", "近接強化", "鋭利パーツ", "btnOk");
+                var seen = Drive<FRMPartsSkills>("lbParts", "近接強化", "鋭利パーツ", "btnOk");
                 Ui.Get<Button>(frm, "btnParts2").PerformClick();
 
                 Assert.Equal(new[] { "鋭利パーツ" }, seen.Candidates);
@@ -75,7 +75,7 @@ namespace GE2RBSkillSimulator.Tests
                 Assert.Equal(new[] { "Red", "Red", "Red", "Red", "Red Bold" }, seen.Looks);
                 Assert.Equal(2, Ui.Get<ComboBox>(frm, "cmbParts2").SelectedValue);
 
-                Drive<FRMPartsSkills>("lbCompositeSkills", "近接強化", "鋭利パーツ", "btnCancel");
+                Drive<FRMPartsSkills>("lbParts", "近接強化", "鋭利パーツ", "btnCancel");
                 Ui.Get<Button>(frm, "btnParts1").PerformClick();
 
                 Assert.Equal(0, Ui.Get<ComboBox>(frm, "cmbParts1").SelectedValue);
@@ -89,7 +89,7 @@ namespace GE2RBSkillSimulator.Tests
             {
                 dlg.Show();
                 var ok = Ui.Get<Button>(dlg, "btnOk");
-                var lb = Ui.Get<ListBox>(dlg, "lbCompositeSkills");
+                var lb = Ui.Get<ListBox>(dlg, "lbParts");
 
                 Ui.Choose(dlg, "cmbSkills", "スタミナ");
                 Assert.Equal(new[] { "頑丈パーツ", "鋭利パーツ" }, Ui.Items(lb));
