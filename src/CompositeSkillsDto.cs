@@ -11,7 +11,7 @@ namespace GE2RBSkillSimulator
 		public string CompositeSkillName { get; set; }
 
 		/// <summary>
-		/// These fields match the columns of the DataTable row that GetcompositeSkills fills, where
+		/// These fields match the columns of the DataTable row that GetCompositeSkills fills, where
 		/// a Magnification of 0 marks an empty slot.
 		/// </summary>
 		public string SkillName1 { get; set; }

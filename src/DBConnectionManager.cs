@@ -417,7 +417,7 @@ ORDER BY
 			return item;
 		}
 
-		public DSGE2RB.CompositeSkillsDataTable GetcompositeSkills()
+		public DSGE2RB.CompositeSkillsDataTable GetCompositeSkills()
 		{
 			var item = new DSGE2RB.CompositeSkillsDataTable();								// DataTableインスタンス(戻り値用)
 

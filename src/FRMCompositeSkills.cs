@@ -67,7 +67,7 @@ namespace GE2RBSkillSimulator
             // empty dataset.
             cmbSkillCount.SelectedValue = 2;
             // DBからデータ取得してバインディング
-            bsCompositeSkills.DataSource = conn.GetcompositeSkills();
+            bsCompositeSkills.DataSource = conn.GetCompositeSkills();
             // Keep this literal matching the selected key 2 above, or the list and the combo box
             // disagree on first show.
             bsCompositeSkills.Filter = $"SkillCount >= 2";
@@ -88,10 +88,10 @@ namespace GE2RBSkillSimulator
             
             // SelectedValue is the ComboBoxItem Key set through ValueMember, so it is always one
             // of 1 to 4 here.
-            int SkillCounts = int.Parse(cmbSkillCount.SelectedValue.ToString());
+            int skillCount = int.Parse(cmbSkillCount.SelectedValue.ToString());
             // Choosing "3つ以上" gives the filter "SkillCount >= 3", so rows with only two component
             // skills are hidden.
-            bsCompositeSkills.Filter = $"SkillCount >= {SkillCounts}";
+            bsCompositeSkills.Filter = $"SkillCount >= {skillCount}";
         }
 
         /// <summary>
