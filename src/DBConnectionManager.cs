@@ -56,10 +56,10 @@ namespace GE2RBSkillSimulator
 			{
 				// 生SQL
 				cn.Open();
-				var sql = cn.CreateCommand();
+				var command = cn.CreateCommand();
 				// EXISTS keeps only masters with at least one row in their child table, so entries
 				// with no skills never reach the combo.
-				sql.CommandText = string.Format(@"SELECT
+				command.CommandText = string.Format(@"SELECT
 	M.ID
 	, M.Name
 FROM
@@ -71,7 +71,7 @@ ORDER BY
 	M.SortOrder;",
 					tableName, childTableName, key, skillTypes);
 
-				using (var read = sql.ExecuteReader())
+				using (var read = command.ExecuteReader())
 				{
 					// 空を一行
 					var dr = dt.NewCommonRow();
