@@ -73,7 +73,7 @@ namespace GE2RBSkillSimulator
             this.miFile = new System.Windows.Forms.ToolStripMenuItem();
             this.miNew = new System.Windows.Forms.ToolStripMenuItem();
             this.miOpen = new System.Windows.Forms.ToolStripMenuItem();
-            this.miModifiy = new System.Windows.Forms.ToolStripMenuItem();
+            this.miModify = new System.Windows.Forms.ToolStripMenuItem();
             this.miInsert = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.miClose = new System.Windows.Forms.ToolStripMenuItem();
@@ -632,7 +632,7 @@ namespace GE2RBSkillSimulator
             this.miFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miNew,
             this.miOpen,
-            this.miModifiy,
+            this.miModify,
             this.miInsert,
             this.toolStripSeparator1,
             this.miClose});
@@ -657,13 +657,13 @@ namespace GE2RBSkillSimulator
             this.miOpen.Text = "開く(&O)";
             this.miOpen.Click += new System.EventHandler(this.miOpen_Click);
             // 
-            // miModifiy
+            // miModify
             // 
-            this.miModifiy.Name = "miModifiy";
-            this.miModifiy.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
-            this.miModifiy.Size = new System.Drawing.Size(201, 22);
-            this.miModifiy.Text = "上書き保存(&S)";
-            this.miModifiy.Click += new System.EventHandler(this.miModifiy_Click);
+            this.miModify.Name = "miModify";
+            this.miModify.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.miModify.Size = new System.Drawing.Size(201, 22);
+            this.miModify.Text = "上書き保存(&S)";
+            this.miModify.Click += new System.EventHandler(this.miModify_Click);
             // 
             // miInsert
             // 
@@ -1066,7 +1066,7 @@ namespace GE2RBSkillSimulator
         private System.Windows.Forms.ToolStripMenuItem miFile;
         private System.Windows.Forms.ToolStripMenuItem miNew;
         private System.Windows.Forms.ToolStripMenuItem miOpen;
-        private System.Windows.Forms.ToolStripMenuItem miModifiy;
+        private System.Windows.Forms.ToolStripMenuItem miModify;
         private System.Windows.Forms.ToolStripMenuItem miInsert;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem miClose;

@@ -970,7 +970,7 @@ namespace GE2RBSkillSimulator
         /// <summary>
         /// メニュー「上書き保存」押下時
         /// </summary>
-        private void miModifiy_Click(object sender, EventArgs e)
+        private void miModify_Click(object sender, EventArgs e)
         {
             if (!IsExistFile())
             {

@@ -86,13 +86,13 @@ namespace GE2RBSkillSimulator.Tests
             {
                 Ui.Choose(frm, "cmbBlade3", "賢者");
                 Ui.SaveAs(path);
-                Ui.Call(frm, "miModifiy_Click", frm, EventArgs.Empty);
+                Ui.Call(frm, "miModify_Click", frm, EventArgs.Empty);
                 Assert.False(IsModified(frm));
                 Assert.StartsWith("mine - ", frm.Text);
 
                 Ui.Choose(frm, "cmbUnit", "攻勢ユニット");
                 Assert.True(IsModified(frm));
-                Ui.Call(frm, "miModifiy_Click", frm, EventArgs.Empty);
+                Ui.Call(frm, "miModify_Click", frm, EventArgs.Empty);
                 Assert.False(IsModified(frm));
             }
             using (var frm = Ui.Main(path))
