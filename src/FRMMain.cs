@@ -487,8 +487,6 @@ namespace GE2RBSkillSimulator
         /// <param name="lstTarget">セット対象のスキル一覧</param>
         private List<SkillsDto> SetDtoItem(List<SkillsDto> lstResult, List<SkillsDto> lstTarget)
         {
-            string note = string.Empty;
-
             foreach (SkillsDto dto in lstTarget)
             {
                 if (lstResult.Any(x => x.SkillID == dto.SkillID))
@@ -498,8 +496,7 @@ namespace GE2RBSkillSimulator
                     // from two slots give one row at level 1 with two notes. lstResult is changed
                     // in place and also returned.
                     lstResult.First(x => x.SkillID == dto.SkillID).EffectLevel += dto.EffectLevel;
-                    note = dto.Notes.FirstOrDefault();
-                    lstResult.First(x => x.SkillID == dto.SkillID).Notes.Add(note);
+                    lstResult.First(x => x.SkillID == dto.SkillID).Notes.Add(dto.Notes.FirstOrDefault());
                 }
                 else
                 {
